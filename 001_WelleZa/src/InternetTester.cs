@@ -67,7 +67,7 @@ namespace WelleZa
 			{
 				case Actions.OpenURL:
 					Description="Open a URL";
-					inParameters=new string[]{"string url","[int timeoutSec=3-]"};
+					inParameters=new string[]{"string url","[int timeoutSec=30]"};
 					outParameters = null;
 
 					break;
@@ -106,7 +106,7 @@ namespace WelleZa
 		public Result Execute(uint ActionNumber, Array parameters, out Array values)
 		{
 			// Executed an action of the Tester Module
-			trace.Log(LoggingLevel.logDEBUG1, "Action: " + (Actions)ActionNumber+" start");
+			trace.Log(LoggingLevel.finer, "Action: " + (Actions)ActionNumber+" start");
 			values=null;
 			{
 				// The enum cast accepts any number; unknown values fall through to default.
@@ -117,7 +117,7 @@ namespace WelleZa
 						{
 							try
 							{
-								trace.Log(LoggingLevel.logDEBUG1, "Requested URL " +(string)parameters.GetValue(0));
+								trace.Log(LoggingLevel.finer, "Requested URL " +(string)parameters.GetValue(0));
 								WebRequest request=WebRequest.Create((string)parameters.GetValue(0));
 								// Proxy credentials take priority: when set, the request keeps its
 								// own default proxy and the useDefaultProxy flag is ignored.
@@ -145,7 +145,7 @@ namespace WelleZa
 									request.Timeout=((int)parameters.GetValue(1))*1000;
 								}
 								
-								trace.Log(LoggingLevel.logDEBUG1, "Timeout set to " + (request.Timeout/1000)+" seconds");
+								trace.Log(LoggingLevel.finer, "Timeout set to " + (request.Timeout/1000)+" seconds");
 								
 								theCurrentRequest=request;
 								
@@ -158,23 +158,23 @@ namespace WelleZa
 								// Closing the response releases the connection; only reaching the
 								// server counts, the body is never read.
 								response.Close();
-								return Result.resPASS;
+								return Result.TestPassed;
 								
 
 							}
 							catch(Exception e)
 							{
-								// Any failure, including timeout or abort, gives resFAIL; only a
-								// missing URL gives resERROR.
+								// Any failure, including timeout or abort, gives TestFailed; only a
+								// missing URL gives TestError.
 								theCurrentRequest=null;
-								trace.Log(LoggingLevel.logERRORS, "Exception: "+e.Message);
-								return Result.resFAIL;
+								trace.Log(LoggingLevel.severe, "Exception: "+e.Message);
+								return Result.TestFailed;
 							}
 						}
 						else
 						{
-							trace.Log(LoggingLevel.logERRORS, "Invalid parameters to OpenURL action expected string");
-							return Result.resERROR;
+							trace.Log(LoggingLevel.severe, "Invalid parameters to OpenURL action expected string");
+							return Result.TestError;
 						}
 					
 					case Actions.Credentials:
@@ -200,18 +200,18 @@ namespace WelleZa
 								{
 									proxyCredentials=wc;
 								}
-							return(Result.resPASS);
+							return(Result.TestPassed);
 							}
 							catch(Exception e)
 							{
-								trace.Log(LoggingLevel.logERRORS, "Exception: "+e.Message);
-								return Result.resFAIL;
+								trace.Log(LoggingLevel.severe, "Exception: "+e.Message);
+								return Result.TestFailed;
 							}
 						}
 						else
 						{
-							trace.Log(LoggingLevel.logERRORS, "Invalid parameters to Credentials action expected string userName,string password[,string domain]");
-							return Result.resERROR;
+							trace.Log(LoggingLevel.severe, "Invalid parameters to Credentials action expected string userName,string password[,string domain]");
+							return Result.TestError;
 						}
 					case Actions.UseDefaultProxy:
 						// Without a parameter this turns the default proxy on.
@@ -220,11 +220,11 @@ namespace WelleZa
 						{
 							useDefaultProxy=(bool)parameters.GetValue(0);
 						}
-						return Result.resPASS;
+						return Result.TestPassed;
 					
 					default:
-						trace.Log(LoggingLevel.logERRORS, "Invalid AcgtionId "+ActionNumber);
-						return Result.resERROR;
+						trace.Log(LoggingLevel.severe, "Invalid AcgtionId "+ActionNumber);
+						return Result.TestError;
 				}
 			}
 		}
