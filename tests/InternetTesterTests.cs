@@ -147,6 +147,7 @@ namespace WelleZa.Tests
 			Assert.Equal(4u, tester.ActionCount);
 			Assert.Equal(new[] { "OpenURL", "Credentials", "ProxyCredentials", "UseDefaultProxy" },
 				new[] { tester[0], tester[1], tester[2], tester[3] });
+			Assert.Equal("UseDefaultProxy", ((ITester)tester)[3]);
 			string description;
 			Array inParameters, outParameters;
 			tester.ActionDocumentation(0, out description, out inParameters, out outParameters);
