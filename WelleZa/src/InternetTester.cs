@@ -21,7 +21,7 @@ namespace WelleZa
 			ProxyCredentials=2,
 			UseDefaultProxy=3,
 			/// <summary>
-			/// NumberOfActions is not an action; ActionCount returns 4 to match it.
+			/// NumberOfActions is not an action; ActionCount returns it.
 			/// </summary>
 			NumberOfActions=4
 		}
@@ -56,7 +56,7 @@ namespace WelleZa
 		
 		public uint ActionCount
 		{
-			get { return 4;}
+			get { return (uint)Actions.NumberOfActions;}
 		}
 		
 		public void ActionDocumentation(uint ActionNumber, out string Description, out Array inParameters, out Array outParameters)
