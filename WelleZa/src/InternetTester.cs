@@ -62,8 +62,7 @@ namespace WelleZa
 		public void ActionDocumentation(uint ActionNumber, out string Description, out Array inParameters, out Array outParameters)
 		{
 			// returns a description / documentation and inputs and details for a given action
-			Actions action=(Actions)ActionNumber;
-			switch(action)
+			switch((Actions)ActionNumber)
 			{
 				case Actions.OpenURL:
 					Description="Open a URL";
